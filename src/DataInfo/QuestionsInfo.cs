@@ -1,0 +1,34 @@
+using System;
+using VELBELIO.Entity.DataInfo;
+
+namespace VELBELIO.Entity.DataInfo
+{
+    /// <summary>
+    /// Holds one security question row; unlike the other records here it carries no [Serializable]
+    /// attribute, so binary serialization of a graph containing it fails.
+    /// </summary>
+    public class QuestionsInfo
+    {
+        private Guid pk_questions;
+        private string name;
+        private int count;
+
+        public Guid Pk_questions
+        {
+            get { return this.pk_questions; }
+            set { this.pk_questions = value; }
+        }
+
+        public string Name
+        {
+            get { return this.name; }
+            set { this.name = value; }
+        }
+
+        public int Count
+        {
+            get { return this.count; }
+            set { this.count = value; }
+        }
+    }
+}

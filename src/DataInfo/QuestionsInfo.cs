@@ -4,9 +4,9 @@ using VELBELIO.Entity.DataInfo;
 namespace VELBELIO.Entity.DataInfo
 {
     /// <summary>
-    /// Holds one security question row; unlike the other records here it carries no [Serializable]
-    /// attribute, so binary serialization of a graph containing it fails.
+    /// Holds one security question row.
     /// </summary>
+    [Serializable]
     public class QuestionsInfo
     {
         private Guid pk_questions;

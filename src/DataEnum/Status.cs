@@ -1,0 +1,11 @@
+using System;
+
+namespace VELBELIO.Entity.DataEnum
+{
+    /// <summary>
+    /// 状态 (SubjectVersion.Status)
+    /// </summary>
+    public enum Status
+    {
+    }
+}

@@ -98,10 +98,11 @@ namespace VELBELIO.Entity.Tests
             var start = new DateTime(2026, 12, 13, 9, 30, 0);
             var tutor = RoundTrip(new TutorProgressInfo { StartTime = start });
             var culture = CultureInfo.CurrentCulture;
+            var german = new CultureInfo("de-DE");
             try
             {
-                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-                Assert.Equal(start.ToString(new CultureInfo("de-DE")), tutor.time);
+                CultureInfo.CurrentCulture = german;
+                Assert.Equal(start.ToString(german), tutor.time);
                 Assert.Null(tutor.EndTime);
             }
             finally

@@ -2,10 +2,10 @@ using System;
 
 namespace VELBELIO.Entity.DataInfo
 {
-    [Serializable]
     /// <summary>
     /// 卡信息
     /// </summary>
+    [Serializable]
     public class ZNCardInfo
     {
         /// <summary>

@@ -4,13 +4,11 @@ using System.ComponentModel;
 namespace VELBELIO.Entity.FlashGame
 {
     /// <summary>
+    /// 信息类型
     /// Flags is applied, but the values 2-8 are not powers of two, so combining them mixes up
     /// members (2|4 gives 6, TimeOverGame).
     /// </summary>
     [Flags]
-    /// <summary>
-    /// 信息类型
-    /// </summary>
     public enum InfoEnum
     {
         /// <summary>

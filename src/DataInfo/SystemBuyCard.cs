@@ -2,9 +2,6 @@ using System;
 
 namespace VELBELIO.Entity.DataInfo
 {
-    /// <summary>
-    /// The class name differs from the file name; search by the class name when looking for uses.
-    /// </summary>
     [Serializable]
     public class SystemBuyCard
     {

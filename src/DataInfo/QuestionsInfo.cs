@@ -1,5 +1,4 @@
 using System;
-using VELBELIO.Entity.DataInfo;
 
 namespace VELBELIO.Entity.DataInfo
 {
